@@ -1,0 +1,409 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Management;
+using System.Security.Principal;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace GSaturnTool
+{
+    public partial class Form1 : Form
+    {
+
+        private object MonitorDetail()
+        {
+            var returnValue = default(object);
+
+            var MonitorProp = default(string);
+            var arrMonitorProps = new string[] { "Caption", "Bandwidth" };
+            string ConfigManagerErrorCode = "0";
+            object colItems;
+            object objItem;
+            // Display information about each monitor      
+            object objWMIService;
+            objWMIService = Interaction.GetObject(@"winmgmts:{impersonationLevel=impersonate}", null);
+            colItems = NewLateBinding.LateGet(objWMIService, null, "ExecQuery", new object[] { "select  Caption from Win32_DesktopMonitor where ConfigManagerErrorCode   =" + Convert.ToInt32(ConfigManagerErrorCode) }, null, null, null);
+            foreach (object objItem_loopVariable in (IEnumerable)colItems)
+            {
+                objItem = objItem_loopVariable;
+                string[] temp_Array;
+                temp_Array = arrMonitorProps;
+                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                {
+                    MonitorProp = temp_Array[i];
+                    switch (MonitorProp ?? "")
+                    {
+                        case "Caption":
+                            {
+                                try
+                                {
+                                    var TTT3 = ListView4.Items.Add("Monitor");
+                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Caption", new object[] { }, null, null, null));
+                                    TTT3.SubItems.Add(U1);
+                                    TTT3 = null;
+                                }
+                                catch (Exception ex2)
+                                {
+                                }
+
+                                break;
+                            }
+                    }
+                }
+            }
+            // add empty row
+            var TTT = ListView4.Items.Add("");
+            TTT.SubItems.Add("");
+            TTT = null;
+            return returnValue;
+        }
+
+
+
+
+        private object sound()
+        {
+            var returnValue = default(object);
+
+            var SoundProp = default(string);
+            // only show working device
+            string arrSoundprops = "3";
+            var arrSoundProp = new string[] { "Manufacturer ", "ProductName " };
+            var sFilter = new string[] { "select  ProductName , Manufacturer  from Win32_SoundDevice where StatusInfo =" + Convert.ToInt32(arrSoundprops) };
+            string[] temp_Array;
+            temp_Array = arrSoundProp;
+            object colItems;
+            object objItem;
+            object objWMIService;
+            objWMIService = Interaction.GetObject(@"winmgmts:{impersonationLevel=impersonate}", null);
+            colItems = NewLateBinding.LateGet(objWMIService, null, "ExecQuery", sFilter, null, null, null);
+            foreach (object objItem_loopVariable in (IEnumerable)colItems)
+            {
+                objItem = objItem_loopVariable;
+
+                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                {
+                    SoundProp = temp_Array[i];
+                    switch (SoundProp ?? "")
+                    {
+                        case "ProductName ":
+                            {
+                                try
+                                {
+                                    var TTT2 = ListView4.Items.Add("Sound Device " + "ProductName ");
+                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "ProductName", new object[] { }, null, null, null));
+                                    TTT2.SubItems.Add(U1);
+                                    TTT2 = null;
+                                }
+                                catch (Exception ex2)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "Manufacturer ":
+                            {
+                                try
+                                {
+                                    var TTT0 = ListView4.Items.Add("Sound Device " + "Manufacturer");
+                                    string U4 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
+                                    TTT0.SubItems.Add(U4);
+                                    TTT0 = null;
+                                }
+                                catch (Exception ex3)
+                                {
+                                }
+
+                                break;
+                            }
+                    }
+                }
+            }
+            // add empty row
+            var TTT = ListView4.Items.Add("");
+            TTT.SubItems.Add("");
+            TTT = null;
+            return returnValue;
+        }
+        private object CPU()
+        {
+            var returnValue = default(object);
+
+            var cpuInfo = CPUARCHITECTURE(Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE"));
+            var CPUProp = default(string);
+            var arrCPUProps = new string[] { "CurrentClockSpeed", "Manufacturer ", "L2CacheSpeed", "L2CacheSize", "ExtClock", "DataWidth" };
+            var sFilter = new string[] { "select Manufacturer , L2CacheSpeed, L2CacheSize,CurrentClockSpeed,DataWidth,ExtClock  from Win32_Processor where ARCHITECTURE=" + Convert.ToInt32(cpuInfo) };
+            string[] temp_Array;
+            temp_Array = arrCPUProps;
+            object colItems;
+            object objItem;
+            var tempVar = Interaction.GetObject(@"winmgmts:{impersonationLevel=impersonate}", null);
+            colItems = NewLateBinding.LateGet(tempVar, null, "ExecQuery", sFilter, null, null, null);
+            foreach (object objItem_loopVariable in (IEnumerable)colItems)
+            {
+                objItem = objItem_loopVariable;
+                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                {
+                    CPUProp = temp_Array[i];
+                    switch (CPUProp ?? "")
+                    {
+                        case "Manufacturer ":
+                            {
+                                try
+                                {
+                                    var TTT2 = ListView4.Items.Add("CPU Manufacturer");
+                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
+                                    TTT2.SubItems.Add(U1);
+                                    TTT2 = null;
+                                }
+                                catch (Exception ex2)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "L2CacheSpeed":
+                            {
+                                try
+                                {
+                                    var TTT0 = ListView4.Items.Add("L2 Cache Speed");
+                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSpeed", new object[] { }, null, null, null));
+                                    string U4 = Conversions.ToString(Uout);
+                                    TTT0.SubItems.Add(U4 + " Mhz");
+                                    TTT0 = null;
+                                }
+                                catch (Exception ex3)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "L2CacheSize":
+                            {
+                                try
+                                {
+                                    var TTT5 = ListView4.Items.Add("L2 Cache Size");
+                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSize", new object[] { }, null, null, null));
+                                    string U4 = Conversions.ToString(Uout);
+                                    TTT5.SubItems.Add(U4 + " Kb");
+                                    TTT5 = null;
+                                }
+                                catch (Exception ex3)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "CurrentClockSpeed":
+                            {
+                                try
+                                {
+                                    var TTT3 = ListView4.Items.Add("Processor");
+                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "CurrentClockSpeed", new object[] { }, null, null, null));
+                                    string U2 = Conversions.ToString(Uout);
+                                    TTT3.SubItems.Add(U2 + " Mhz");
+                                    TTT3 = null;
+                                }
+                                catch (Exception ex4)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "DataWidth":
+                            {
+                                try
+                                {
+                                    var TTT4 = ListView4.Items.Add("Data Width");
+                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "DataWidth", new object[] { }, null, null, null));
+                                    string U3 = Conversions.ToString(Uout);
+                                    TTT4.SubItems.Add(U3 + " bits");
+                                    TTT4 = null;
+                                }
+                                catch (Exception ex5)
+                                {
+                                }
+
+                                break;
+                            }
+
+                        case "ExtClock":
+                            {
+                                try
+                                {
+                                    var TTT1 = ListView4.Items.Add("ExtClock");
+                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "ExtClock", new object[] { }, null, null, null));
+                                    string U5 = Conversions.ToString(Uout);
+                                    TTT1.SubItems.Add(U5 + " Mhz");
+                                    TTT1 = null;
+                                }
+                                catch (Exception ex6)
+                                {
+                                }
+
+                                break;
+                            }
+                    }
+                }
+            }
+            // add empty row
+            var TTT = ListView4.Items.Add("");
+            TTT.SubItems.Add("");
+            TTT = null;
+            return returnValue;
+        }
+
+
+
+        private string DriveNameInfo(string driveName)
+        {
+            // Requires reference to System.Management
+            var disk = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
+            disk.Get();
+
+            string driveInfo = Conversions.ToString(disk["VolumeName"]);
+            return driveInfo;
+        }
+
+        private string DriveImageIndex(string driveName)
+        {
+            string returnValue = default;
+
+            // Requires reference to System.Management
+            if ((Strings.Right(driveName, 1) ?? "") == "\\")
+                driveName = Strings.Left(driveName, Strings.Len(driveName) - 1);
+
+            var disk = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
+            disk.Get();
+
+            var disk2 = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
+            disk2.Get();
+
+            int DriveIndex = Conversions.ToInteger(disk["drivetype"].ToString());
+
+            switch (DriveIndex)
+            {
+                case 2:
+                    {
+                        returnValue = "Removable";
+                        break;
+                    }
+
+                case 3:
+                    {
+                        returnValue = "Fixed";
+                        break;
+                    }
+
+                case 4:
+                    {
+                        returnValue = "Network";
+                        break;
+                    }
+
+                case 5:
+                    {
+                        returnValue = "CDROM";
+                        break;
+                    }
+
+                default:
+                    {
+                        break;
+                    }
+            }
+
+            return returnValue;
+        }
+
+        private string DriveImageIndex2(string driveName)
+        {
+            string returnValue = default;
+
+            // Requires reference to System.Management
+            var disk = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
+            disk.Get();
+
+            int DriveIndex = Conversions.ToInteger(disk["drivetype"].ToString());
+
+            switch (DriveIndex)
+            {
+                case 2:
+                    {
+                        returnValue = "Removable";
+                        break;
+                    }
+
+                case 3:
+                    {
+                        returnValue = "Fixed";
+                        break;
+                    }
+
+                case 4:
+                    {
+                        returnValue = "Network";
+                        break;
+                    }
+
+                case 5:
+                    {
+                        returnValue = "CDROM";
+                        break;
+                    }
+
+                default:
+                    {
+                        break;
+                    }
+            }
+
+            return returnValue;
+        }
+        private ArrayList ListCDROM()
+        {
+            // lists all CD-ROM drives on the computer
+            string[] strDrives;
+            var listDrives = new ArrayList();
+            strDrives = Directory.GetLogicalDrives();
+            foreach (string strDrive in strDrives)
+            {
+                if ((DriveImageIndex(strDrive) ?? "") == "CDROM")
+                    listDrives.Add(strDrive);
+            }
+
+            return listDrives;
+        }
+        private ArrayList ListCDROM2()
+        {
+            string strLogicDisk = "C:  D:  E:  F:  G:  H:  I:  J:  K:  L:  M:  N:  O:  P:  Q:  R:  S:  T:  U:  V:  W:  X:  Y:  Z:";
+            Array AarrayLogicDisk;
+            string strDrive;
+            var listDrives = new ArrayList();
+            AarrayLogicDisk = Strings.Split(strLogicDisk);
+            foreach (var StrDrive in AarrayLogicDisk)
+            {
+                strDrive = Conversions.ToString(StrDrive);
+                try
+                {
+                    if ((DriveImageIndex2(strDrive) ?? "") == "CDROM")
+                        listDrives.Add(strDrive.Replace(":", ""));
+                }
+                catch (Exception ex)
+                {
+                }
+            }
+
+            return listDrives;
+        }
+    }
+}
