@@ -264,6 +264,30 @@ namespace GSaturnTool
 
 
 
+        // PROCESSOR_ARCHITECTURE to Win32_Processor's Architecture number
+        private int CPUARCHITECTURE(string Architecture)
+        {
+            switch (Architecture)
+            {
+                case "x86":
+                    return 0;
+                case "MIPS":
+                    return 1;
+                case "ALPHA":
+                    return 2;
+                case "PPC":
+                    return 3;
+                case "IA64":
+                    return 6;
+                case "AMD64":
+                    return 9;
+                case "ARM64":
+                    return 12;
+                default:
+                    return -1;
+            }
+        }
+
         private string DriveNameInfo(string driveName)
         {
             // Requires reference to System.Management

@@ -31,7 +31,7 @@ namespace GSaturnTool
 				try
 				{
 					
-					listItem1.SubItems.Add("OK");
+					listItem1.SubItems.Add(inf1.Exists ? "OK" : throw new FileNotFoundException(fileName1));
 					
 					listItem1.SubItems.Add(Convert.ToString(Math.Round(inf1.Length / 1000000.0d, 2)) + " MB");
 				
@@ -87,7 +87,7 @@ namespace GSaturnTool
 
 
 
-					listItem2.SubItems.Add("OK");
+					listItem2.SubItems.Add(inf2.Exists ? "OK" : throw new FileNotFoundException(fileName2));
 					
 					listItem2.SubItems.Add(Convert.ToString(Math.Round(inf2.Length / 1000000.0d, 2)) + " MB");
 					
@@ -143,7 +143,7 @@ namespace GSaturnTool
 
 
 
-					listItem3.SubItems.Add("OK");
+					listItem3.SubItems.Add(inf3.Exists ? "OK" : throw new FileNotFoundException(fileName3));
 					
 					listItem3.SubItems.Add(Convert.ToString(Math.Round(inf3.Length / 1000000.0d, 2)) + " MB");
 					
@@ -201,7 +201,7 @@ namespace GSaturnTool
 
 
 
-					listItem4.SubItems.Add("OK");
+					listItem4.SubItems.Add(inf4.Exists ? "OK" : throw new FileNotFoundException(fileName4));
 					
 					listItem4.SubItems.Add(Convert.ToString(Math.Round(inf4.Length / 1000.0d, 2)) + " KB");
 					
@@ -259,7 +259,7 @@ namespace GSaturnTool
 
 
 
-					listItem5.SubItems.Add("OK");
+					listItem5.SubItems.Add(inf5.Exists ? "OK" : throw new FileNotFoundException(fileName5));
 					
 					listItem5.SubItems.Add(Convert.ToString(Math.Round(inf5.Length / 1000000.0d, 2)) + " MB");
 					
@@ -317,7 +317,7 @@ namespace GSaturnTool
 
 
 
-					listItem6.SubItems.Add("OK");
+					listItem6.SubItems.Add(inf6.Exists ? "OK" : throw new FileNotFoundException(fileName6));
 					
 					listItem6.SubItems.Add(Convert.ToString(Math.Round(inf6.Length / 1000.0d, 2)) + " KB");
 					
@@ -375,7 +375,7 @@ namespace GSaturnTool
 
 
 
-					listItem7.SubItems.Add("OK");
+					listItem7.SubItems.Add(inf7.Exists ? "OK" : throw new FileNotFoundException(fileName7));
 					
 					listItem7.SubItems.Add(Convert.ToString(Math.Round(inf7.Length / 1000.0d, 2)) + " KB");
 					
@@ -433,7 +433,7 @@ namespace GSaturnTool
 
 
 
-					listItem8.SubItems.Add("OK");
+					listItem8.SubItems.Add(inf8.Exists ? "OK" : throw new FileNotFoundException(fileName8));
 					
 					listItem8.SubItems.Add(Convert.ToString(Math.Round(inf8.Length / 1000.0d, 2)) + " KB");
 					
@@ -491,7 +491,7 @@ namespace GSaturnTool
 
 
 
-					listItem9.SubItems.Add("OK");
+					listItem9.SubItems.Add(inf9.Exists ? "OK" : throw new FileNotFoundException(fileName9));
 					
 					listItem9.SubItems.Add(Convert.ToString(Math.Round(inf9.Length / 1000.0d, 2)) + " KB");
 					
@@ -549,7 +549,7 @@ namespace GSaturnTool
 
 
 
-					listItem10.SubItems.Add("OK");
+					listItem10.SubItems.Add(inf10.Exists ? "OK" : throw new FileNotFoundException(fileName10));
 					
 					listItem10.SubItems.Add(Convert.ToString(Math.Round(inf10.Length / 1000.0d, 2)) + " KB");
 					
@@ -605,7 +605,7 @@ namespace GSaturnTool
 
 
 
-					listItem11.SubItems.Add("OK");
+					listItem11.SubItems.Add(inf11.Exists ? "OK" : throw new FileNotFoundException(fileName11));
 					
 					listItem11.SubItems.Add(Convert.ToString(Math.Round(inf11.Length / 1000.0d, 2)) + " KB");
 					
@@ -661,7 +661,7 @@ namespace GSaturnTool
 
 
 
-					listItem12.SubItems.Add("OK");
+					listItem12.SubItems.Add(inf12.Exists ? "OK" : throw new FileNotFoundException(fileName12));
 					
 					listItem12.SubItems.Add(Convert.ToString(Math.Round(inf12.Length / 1000.0d, 2)) + " KB");
 					
@@ -717,7 +717,7 @@ namespace GSaturnTool
 
 
 
-					listItem13.SubItems.Add("OK");
+					listItem13.SubItems.Add(inf13.Exists ? "OK" : throw new FileNotFoundException(fileName13));
 					
 					listItem13.SubItems.Add(Convert.ToString(Math.Round(inf13.Length / 1000.0d, 2)) + " KB");
 					

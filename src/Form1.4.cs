@@ -19,7 +19,7 @@ namespace GSaturnTool
             Closed += new EventHandler(Form1_Closed);
             m_aBuffer = new byte[4194305];
             cd = new cdcommand();
-            a = new StaticLocalInitFlag();
+            staticInitFlag = new StaticLocalInitFlag();
             InitializeComponent();
             status wait;
             wait = new status();

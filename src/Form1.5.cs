@@ -70,7 +70,7 @@ namespace GSaturnTool
 		{
 			try {
 				this.StatusBarPanel1.Text = "Please wait. Now Update Cassini  Process Priority.";
-				System.Diagnostics.Process[] MyProcesses = System.Diagnostics.Process.GetProcessesByName("gsaturn");
+				System.Diagnostics.Process[] MyProcesses = System.Diagnostics.Process.GetProcessesByName("Cassini");
 				object lv = this.ComboBox37.SelectedItem;
 				if (ObjectType.ObjTst(lv, "Normal", false) == 0) {
 					MyProcesses[0].PriorityClass = System.Diagnostics.ProcessPriorityClass.Normal;

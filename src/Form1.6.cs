@@ -791,6 +791,74 @@ namespace GSaturnTool
 
 
 
+		// user.ini in the USERDIR that base.ini names
+		private object SaveUserIni()
+		{
+			var splash = new status();
+			splash.Show("Save user.ini");
+			try
+			{
+				string sUserDir = Environment.GetEnvironmentVariable("windir") + @"\Profiles\saturn";
+				Directory.CreateDirectory(sUserDir);
+				var myTextListener = new TextWriterTraceListener(File.Create(sUserDir + @"\user.ini"));
+				Trace.Listeners.Clear();
+				Trace.Listeners.Add(myTextListener);
+
+				Trace.WriteLine("[USERINFO]");
+				Trace.WriteLine("PLAYER1DEVICE = " + PlayerController(Conversions.ToString(ComboBox16.SelectedItem), "1"));
+				Trace.WriteLine("PLAYER1MASTER = " + MasterDevice(Conversions.ToString(ComboBox16.SelectedItem)));
+				Trace.WriteLine("PLAYER2DEVICE = " + PlayerController(Conversions.ToString(ComboBox17.SelectedItem), "2"));
+				Trace.WriteLine("PLAYER2MASTER = " + MasterDevice(Conversions.ToString(ComboBox17.SelectedItem)));
+				Trace.WriteLine("FULLSCREENWIDTH = " + TextBox16.Text);
+				Trace.WriteLine("FULLSCREENHEIGHT = " + TextBox17.Text);
+				Trace.WriteLine("FULLSCREENSTART = " + ComboBox18.SelectedItem);
+				Trace.WriteLine("FIXTOSCREEN = " + ComboBox19.SelectedItem);
+				Trace.WriteLine("ENABLEFRAMESKIP = " + ComboBox20.SelectedItem);
+				Trace.WriteLine("SOUND = " + ComboBox21.SelectedItem);
+				Trace.WriteLine("FRAMESKIP = " + TextBox21.Text);
+				Trace.WriteLine("TEXTUREOPTIMIZE = " + ComboBox22.SelectedItem);
+				Trace.WriteLine("MAXPOLYGON = " + TextBox23.Text);
+				Trace.WriteLine("MAXTEXTURE = " + TextBox24.Text);
+				Trace.WriteLine("TEXTUREFILTER = " + ComboBox23.SelectedItem);
+				Trace.WriteLine("EBURN = " + ComboBox24.SelectedItem);
+				Trace.WriteLine("EDUBON = " + ComboBox25.SelectedItem);
+				Trace.WriteLine("ESPON = " + ComboBox26.SelectedItem);
+				Trace.WriteLine("SSOSMOTION = " + ComboBox27.SelectedItem);
+				Trace.WriteLine("FZON = " + ComboBox28.SelectedItem);
+				Trace.WriteLine("GWARP = " + ComboBox29.SelectedItem);
+				Trace.WriteLine("GWURM = " + ComboBox30.SelectedItem);
+				Trace.WriteLine("GGEARCOLLECT = " + ComboBox31.SelectedItem);
+				Trace.WriteLine("H1DOUBLEMAP = " + ComboBox32.SelectedItem);
+				Trace.WriteLine("H1ONEMAP = " + ComboBox33.SelectedItem);
+				Trace.WriteLine("H2DOUBLEMAP = " + ComboBox34.SelectedItem);
+				Trace.WriteLine("SATURNWAIT = " + ComboBox35.SelectedItem);
+				Trace.WriteLine("SETTIME = " + ComboBox36.SelectedItem);
+				Trace.WriteLine("CDROMDRIVE = " + ComboBox38.SelectedItem);
+				Trace.WriteLine("STARTDEBUG = " + ComboBox40.SelectedItem);
+				Trace.WriteLine("EXITDEBUG = " + ComboBox41.SelectedItem);
+				Trace.WriteLine("DEBUG = " + ComboBox42.SelectedItem);
+
+				// the key maps that are saved
+				string[] keyMaps = { "keyboardPlayer1.ini", "keyboardPlayer2.ini", "keyGamePadPlayer1.ini", "keyGamePadPlayer2.ini" };
+				foreach (string keyMap in keyMaps)
+				{
+					if (File.Exists(keyMap))
+					{
+						Trace.Write(File.ReadAllText(keyMap));
+					}
+				}
+
+				myTextListener.Flush();
+				myTextListener.Close();
+			}
+			catch (Exception ex)
+			{
+				Msg("Unable to save user.ini", "Error");
+			}
+			splash.Close();
+			return null;
+		}
+
 		private object PlayerController(string Player, string PNo)
 		{
 			string DeviceNM = Player;

@@ -39,6 +39,40 @@ namespace GSaturnTool
             return obj4;
         }
 
+        private object SaveCue(string Mode, string CueFile)
+        {
+            try
+            {
+                if (StringType.StrCmp(Mode, "Save", false) == 0)
+                {
+                    File.AppendAllText("CueLog.log", CueFile + @" ");
+                }
+            }
+            catch (Exception exception1)
+            {
+                ProjectData.SetProjectError(exception1);
+                Exception exception = exception1;
+                this.Msg(exception.Message, this.Text);
+                ProjectData.ClearProjectError();
+            }
+            return null;
+        }
+
+        private object SaveDel(string CueFile)
+        {
+            try
+            {
+                this.TextBox19.Text = File.ReadAllText("CueLog.log");
+            }
+            catch (Exception exception1)
+            {
+                ProjectData.SetProjectError(exception1);
+                this.TextBox19.Text = "";
+                ProjectData.ClearProjectError();
+            }
+            return this.SaveModify(CueFile);
+        }
+
         private object ToArrayText(string Input)
         {
             string[] strArray = Strings.Split(Input, " ", -1, CompareMethod.Binary);
@@ -77,7 +111,7 @@ namespace GSaturnTool
                 string str2 = null;
                 try
                 {
-                    str2 = input.Replace("\r\n", "");
+                    str2 = input.Replace(Environment.NewLine, "");
                 }
                 catch (Exception exception1)
                 {
@@ -392,7 +426,7 @@ namespace GSaturnTool
             try
             {
                 this.StatusBarPanel1.Text = "Please wait. Now Update Cassini  Process Priority.";
-                Process[] process = Process.GetProcessesByName("gsaturn");
+                Process[] process = Process.GetProcessesByName("Cassini");
                 switch (Conversions.ToString(this.ComboBox39.SelectedItem))
                 {
                     case "Normal":

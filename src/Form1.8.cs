@@ -299,7 +299,7 @@ namespace GSaturnTool
         {
             try
             {
-                Process[] instance = Process.GetProcessesByName("gsaturn");
+                Process[] instance = Process.GetProcessesByName("Cassini");
                 instance[0].CloseMainWindow();
             }
             catch (Exception ex)

@@ -88,6 +88,7 @@ namespace GSaturnTool
                 {
                     InfFile = "KeyGamePay2.opt";
                 }
+                OptionsPath = System.Environment.CurrentDirectory + @"\gstopt\" + InfFile;
             }
         }
 
@@ -386,10 +387,10 @@ namespace GSaturnTool
 
         public void LoadOptions()
         {
-            KeyConfig kc = new KeyConfig();
+            KeyConfig kc = (KeyConfig)Activator.CreateInstance(GetType());
             if (kc.IsOptionFileExisting())
             {
-                XmlSerializer mySerializer = new XmlSerializer(typeof(KeyConfig));
+                XmlSerializer mySerializer = new XmlSerializer(GetType());
                 StreamReader myFileStream = new StreamReader(OptionsPath);
                 System.Xml.XmlTextReader MyReader = new System.Xml.XmlTextReader(myFileStream);
                 MyReader.XmlResolver = null;
