@@ -229,6 +229,7 @@ namespace GSaturnTool
                 }
                 else
                 {
+                    MyReader.Close();
                     gm.SaveOptions();
                 }
                 MyReader.Close();

@@ -230,6 +230,7 @@ namespace GSaturnTool
                 }
                 else
                 {
+                    MyReader.Close();
                     gm.SaveOptions();
                 }
                 MyReader.Close();

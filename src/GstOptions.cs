@@ -82,6 +82,7 @@ namespace GSaturnTool
                 }
                 else
                 {
+                    MyReader.Close();
                     gs.SaveOptions();
                 }
                 MyReader.Close();

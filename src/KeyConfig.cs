@@ -400,6 +400,7 @@ namespace GSaturnTool
                 }
                 else
                 {
+                    MyReader.Close();
                     kc.SaveOptions();
                 }
                 MyReader.Close();

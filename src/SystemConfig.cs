@@ -252,6 +252,7 @@ namespace GSaturnTool
                 }
                 else
                 {
+                    MyReader.Close();
                     sc.SaveOptions();
                 }
                 MyReader.Close();
