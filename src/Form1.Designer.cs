@@ -1392,7 +1392,7 @@ namespace GSaturnTool
         //hide in the tray when minimised (MenuItem18 / NotifyIcon1 bring it back)
         private void Form1_resize(object sender, System.EventArgs e)
         {
-            if (this.WindowState == FormWindowState.Minimized && this.CheckBox4 != null && this.CheckBox4.Checked)
+            if (this.WindowState == FormWindowState.Minimized && this.CheckBox4.Checked)
             {
                 this.Hide();
             }

@@ -26,7 +26,7 @@ namespace GSaturnTool
         {
             Label1.Text = Message + " ...";
             Show();
-            Refresh();
+            Application.DoEvents();
         }
     }
 }

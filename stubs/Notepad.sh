@@ -6,7 +6,6 @@ if [ $# -eq 0 ]; then
     exit 0
 fi
 file=$1
-[ -f "$file" ] || file=$(printf '%s\n' "$1" | tr '\\' '/')
 echo "Notepad: opens $1"
 echo "Notepad: file name: $(basename "$file")"
 if [ -f "$file" ]; then

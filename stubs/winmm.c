@@ -10,9 +10,8 @@
  *
  * Commands (case-insensitive, any spacing, "wait"/"notify" flags ignored):
  *   open cdaudio alias A [shareable]        close A
- *   set A door open|closed                  set A time format msf|milliseconds|ms
- *   status A number of tracks | length [track N] | start position | position
- *            | mode | media present
+ *   set A door open|closed                  set A time format msf|milliseconds
+ *   status A number of tracks | length track N | start position | position
  *   play A [from X] [to Y]                  pause A      stop A
  * Positions: msf = "mm:ss:ff" (75 frames/s), milliseconds = integer.
  * While playing, position = from + elapsed wall-clock time, capped at "to".
@@ -185,28 +184,19 @@ static int run(int n, char **t, char *ret, int len)
         }
         if (n == 5 && is(t[2], "time") && is(t[3], "format")) {
             if (is(t[4], "msf")) use_msf = 1;
-            else if (is(t[4], "milliseconds") || is(t[4], "ms")) use_msf = 0;
+            else if (is(t[4], "milliseconds")) use_msf = 0;
             else return ERR_UNRECOGNIZED;
             return 0;
         }
         return ERR_UNRECOGNIZED;
     }
     position(); /* ends play that reached "to" */
-    if (is(t[0], "status") && n == 3 && is(t[2], "mode"))
-        return answer(ret, len, door_open ? "open" : ntracks == 0 ? "not ready"
-                      : state == PLAYING ? "playing" : state == PAUSED ? "paused" : "stopped");
-    if (is(t[0], "status") && n == 4 && is(t[2], "media") && is(t[3], "present"))
-        return answer(ret, len, ntracks > 0 && !door_open ? "true" : "false");
 
     if (door_open || ntracks == 0) return ERR_NOT_READY;
 
     if (is(t[0], "status")) {
         if (n == 5 && is(t[2], "number") && is(t[3], "of") && is(t[4], "tracks")) {
             snprintf(out, sizeof out, "%d", ntracks);
-            return answer(ret, len, out);
-        }
-        if (n == 3 && is(t[2], "length")) {
-            fmt_pos(disc_end(), out, sizeof out);
             return answer(ret, len, out);
         }
         if (n == 5 && is(t[2], "length") && is(t[3], "track")) {
