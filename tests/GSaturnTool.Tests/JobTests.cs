@@ -372,6 +372,18 @@ namespace GSaturnTool.Tests
                 run.Click(f.MenuItem17);
                 Run.Call(f, "NotifyIcon1_DoubleClick", f.NotifyIcon1, EventArgs.Empty);
                 Assert.True(f.Visible);
+                // minimising needs a window manager, which Xvfb lacks
+                var wm = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardError = true });
+                try
+                {
+                    System.Threading.Thread.Sleep(1500);
+                    f.WindowState = FormWindowState.Minimized;
+                    Run.Until(() => !f.Visible);
+                }
+                finally
+                {
+                    wm.Kill();
+                }
             }
         }
     }
