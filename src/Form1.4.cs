@@ -298,6 +298,7 @@ namespace GSaturnTool
 
         private void Form1_Closed(object sender, System.EventArgs e)
         {
+            NotifyIcon1.Visible = false;
             try
             {
                 cd.StopPlay();

@@ -17,7 +17,6 @@ namespace GSaturnTool
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             StartPosition = FormStartPosition.CenterScreen;
             ShowInTaskbar = false;
-            TopMost = true;
             ClientSize = new Size(280, 60);
             Text = "GSaturn Tool - Please Wait";
         }
