@@ -790,7 +790,10 @@ namespace GSaturnTool
 			
 			this.ComboBox38.DataSource = ArrayCDDr;
 
-			CDROMLetter = Convert.ToString(ArrayCDDr[0] + ":");
+			if (ArrayCDDr.Count > 0)
+			{
+				CDROMLetter = Convert.ToString(ArrayCDDr[0] + ":");
+			}
 
 
 			

@@ -452,10 +452,16 @@ namespace GSaturnTool
                     selectedImageFullNameExtension = ListView1.SelectedItems[0].SubItems[3].Text;
                     selectedImageFullName = ListView1.SelectedItems[0].SubItems[4].Text;
                 }
+                else
+                {
+                    throw new System.ArgumentException();
+                }
             }
             catch (System.Exception ex)
             {
+                wait.Close();
                 Msg("Please select a game image", "Game Image Error");
+                return;
             }
 
             try

@@ -275,13 +275,13 @@ namespace GSaturnTool
 			else if (caseStmtSwitchVar == ("48")) {
 				KeyOut = Convert.ToString(11);
 			}
-			else if (caseStmtSwitchVar == ("45")) {
+			else if (caseStmtSwitchVar == ("189")) {
 				KeyOut = Convert.ToString(12);
 			}
-			else if (caseStmtSwitchVar == ("61")) {
+			else if (caseStmtSwitchVar == ("187")) {
 				KeyOut = Convert.ToString(13);
 			}
-			else if (caseStmtSwitchVar == ("92")) {
+			else if (caseStmtSwitchVar == ("220")) {
 				KeyOut = Convert.ToString(43);
 			}
 			else if (caseStmtSwitchVar == ("8")) {
@@ -317,10 +317,10 @@ namespace GSaturnTool
 			else if (caseStmtSwitchVar == ("80")) {
 				KeyOut = Convert.ToString(25);
 			}
-			else if (caseStmtSwitchVar == ("91")) {
+			else if (caseStmtSwitchVar == ("219")) {
 				KeyOut = Convert.ToString(26);
 			}
-			else if (caseStmtSwitchVar == ("93")) {
+			else if (caseStmtSwitchVar == ("221")) {
 				KeyOut = Convert.ToString(27);
 			}
 			else if (caseStmtSwitchVar == ("13")) {
@@ -353,7 +353,7 @@ namespace GSaturnTool
 			else if (caseStmtSwitchVar == ("76")) {
 				KeyOut = Convert.ToString(38);
 			}
-			else if (caseStmtSwitchVar == ("59")) {
+			else if (caseStmtSwitchVar == ("186")) {
 				KeyOut = Convert.ToString(39);
 			}
 			else if (caseStmtSwitchVar == ("90")) {
@@ -377,13 +377,13 @@ namespace GSaturnTool
 			else if (caseStmtSwitchVar == ("77")) {
 				KeyOut = Convert.ToString(50);
 			}
-			else if (caseStmtSwitchVar == ("44")) {
+			else if (caseStmtSwitchVar == ("188")) {
 				KeyOut = Convert.ToString(51);
 			}
-			else if (caseStmtSwitchVar == ("46")) {
+			else if (caseStmtSwitchVar == ("190")) {
 				KeyOut = Convert.ToString(52);
 			}
-			else if (caseStmtSwitchVar == ("47")) {
+			else if (caseStmtSwitchVar == ("191")) {
 				KeyOut = Convert.ToString(53);
 			}
 			else if (caseStmtSwitchVar == ("96")) {

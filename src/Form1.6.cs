@@ -168,21 +168,21 @@ namespace GSaturnTool
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "45";
+			condition = PerkaraName == "189";
 			if (condition)
 			{
 				withNameReturned = "-";
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "61";
+			condition = PerkaraName == "187";
 			if (condition)
 			{
 				withNameReturned = "=";
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "92";
+			condition = PerkaraName == "220";
 			if (condition)
 			{
 				withNameReturned = @"\";
@@ -266,14 +266,14 @@ namespace GSaturnTool
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "91";
+			condition = PerkaraName == "219";
 			if (condition)
 			{
 				withNameReturned = "[";
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "93";
+			condition = PerkaraName == "221";
 			if (condition)
 			{
 				withNameReturned = "]";
@@ -350,7 +350,7 @@ namespace GSaturnTool
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "59";
+			condition = PerkaraName == "186";
 			if (condition)
 			{
 				withNameReturned = ";";
@@ -406,21 +406,21 @@ namespace GSaturnTool
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "44";
+			condition = PerkaraName == "188";
 			if (condition)
 			{
 				withNameReturned = ",";
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "46";
+			condition = PerkaraName == "190";
 			if (condition)
 			{
 				withNameReturned = ".";
 				return withNameReturned;
 			}
 
-			condition = PerkaraName == "47";
+			condition = PerkaraName == "191";
 			if (condition)
 			{
 				withNameReturned = "/";
@@ -611,8 +611,6 @@ namespace GSaturnTool
 			var splash = new status();
 
 			splash.Show("Save");
-
-			splash.Close();
 
 			TextWriterTraceListener myTextListener;
 			var myFileStream = File.Create("keyboardPlayer1.ini");

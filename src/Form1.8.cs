@@ -234,11 +234,12 @@ namespace GSaturnTool
             {
                 DeleteBKRAM("BKRAM2.BIN");
                 string sSysRoot = Environment.GetEnvironmentVariable("windir");
-                var fsSaturn = new FileStream(sSysRoot + @"\Profiles\saturn\BKRAM2.BIN", FileMode.OpenOrCreate);
-                int lngSize = Convert.ToInt32(NumericUpDown1.Value * 1024 * 1024);
-                m_aBuffer = new byte[lngSize + 1];
-                fsSaturn.Write(m_aBuffer, 0, lngSize);
-                fsSaturn.Close();
+                using (var fsSaturn = new FileStream(sSysRoot + @"\Profiles\saturn\BKRAM2.BIN", FileMode.OpenOrCreate))
+                {
+                    int lngSize = Convert.ToInt32(NumericUpDown1.Value * 1024 * 1024);
+                    m_aBuffer = new byte[lngSize + 1];
+                    fsSaturn.Write(m_aBuffer, 0, lngSize);
+                }
             }
             catch (Exception ex)
             {

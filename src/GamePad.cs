@@ -61,6 +61,7 @@ namespace GSaturnTool
                 {
                     InfFile = "GamePad2.opt";
                 }
+                OptionsPath = System.Environment.CurrentDirectory + @"\gstopt\" + InfFile;
             }
         }
 
@@ -217,6 +218,7 @@ namespace GSaturnTool
         public void LoadOptions()
         {
             GamePad gm = new GamePad();
+            gm.OptionsPath = OptionsPath;
             if (gm.IsOptionFileExisting())
             {
                 XmlSerializer mySerializer = new XmlSerializer(typeof(GamePad));

@@ -62,6 +62,7 @@ namespace GSaturnTool
                 {
                     InfFile = "GamePad2.opt";
                 }
+                OptionsPath = System.Environment.CurrentDirectory + @"\gstopt\" + InfFile;
             }
         }
 
@@ -218,6 +219,7 @@ namespace GSaturnTool
         public void LoadOptions()
         {
             GamePad2 gm = new GamePad2();
+            gm.OptionsPath = OptionsPath;
             if (gm.IsOptionFileExisting())
             {
                 XmlSerializer mySerializer = new XmlSerializer(typeof(GamePad2));

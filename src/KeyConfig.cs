@@ -388,6 +388,7 @@ namespace GSaturnTool
         public void LoadOptions()
         {
             KeyConfig kc = (KeyConfig)Activator.CreateInstance(GetType());
+            kc.OptionsPath = OptionsPath;
             if (kc.IsOptionFileExisting())
             {
                 XmlSerializer mySerializer = new XmlSerializer(GetType());

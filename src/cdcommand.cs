@@ -196,7 +196,7 @@ namespace GSaturnTool
 					lpstrReturnString = ("play mycd from " + lpstrCommand);
 					lpstrCommand = "";
 					RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 0, 0);
-					functionReturnValue = true;
+					functionReturnValue = (RV == 0);
 				} else {
 					functionReturnValue = false;
 				}
@@ -254,6 +254,7 @@ namespace GSaturnTool
 				string lpstrCommand = new string(' ', 255);
 				string lpstrReturnString = "status mycd position";
 				int RV;
+				this.Miliseconds = true;
 				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 255, 0);
 				if (RV == 0) {
 					lpstrCommand = this.FixString(lpstrCommand);
@@ -290,7 +291,7 @@ namespace GSaturnTool
 			{
 				i = 1;
 				j = this[i];
-				while (pos > j) {
+				while (pos > j && i < this.Count) {
 					i = i + 1;
 					j = j + this[i];
 				}
@@ -363,6 +364,7 @@ namespace GSaturnTool
 			string functionReturnValue;
 			string lpstrReturnString;
 
+			this.Miliseconds = false;
 			lpstrReturnString = "status mycd length track " + Conversions.ToString(track);
 			RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, lpstrCommand.Length, 0);
 			if (RV == 0) {

@@ -107,6 +107,8 @@ namespace GSaturnTool.Tests
             {
                 var f = run.Start();
                 AddImages(run, run.Cue(run.Dir, "a"));
+                Assert.Equal(new[] { "Please select a game image" }, Run.Answering(() => run.Click(f.Button5)));
+                Assert.False(File.Exists("base.ini"));
                 f.ListView1.Items[0].Selected = true;
                 f.ComboBox1.SelectedIndex = 3;
                 run.Click(f.Button5);
@@ -362,9 +364,9 @@ namespace GSaturnTool.Tests
                 var options = new GstOptions();
                 options.LoadOptions();
                 Assert.Equal(new[] { "1", "0", "1" }, new[] { options.AutoListingCDROM, options.AutoListingUserDetail, options.AutoHiddenWhenMin });
-                f.CheckBox2.Checked = false;
                 f = run.Restart();
-                Assert.True(f.CheckBox4.Checked);
+                Assert.True(f.CheckBox2.Checked && f.CheckBox4.Checked);
+                Assert.Empty(f.ComboBox38.Items); // no CD drive here
                 run.Click(f.MenuItem17);
                 Assert.False(f.Visible);
                 run.Click(f.MenuItem18);

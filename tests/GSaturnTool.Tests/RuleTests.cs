@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,6 +20,10 @@ namespace GSaturnTool.Tests
                 var f = run.Start();
                 Assert.Equal(new object[] { "30", "A" }, new[] { Run.Call(f, "KeyName", "65"), Run.Call(f, "KeyNameChar", "65") });
                 Assert.Null(Run.Call(f, "KeyNameChar", "112"));
+                // the punctuation keys by their key codes; Insert (45) is no minus
+                Assert.Empty(Run.Answering(() => Run.Key(f.TextBox3, Keys.OemMinus)));
+                Assert.Equal(new[] { "12", "-" }, new[] { f.TextBox3.Text, f.Label71.Text });
+                Assert.Null(Run.Call(f, "KeyNameChar", "45"));
                 Assert.Equal(new[] { "KeyMapping not found" }, Run.Answering(() => Run.Key(f.TextBox3, Keys.F1)));
                 Assert.Equal(new[] { "", "" }, new[] { f.TextBox3.Text, f.Label71.Text });
             }
@@ -81,6 +86,25 @@ namespace GSaturnTool.Tests
                 Assert.Equal("28", keys2.bStart);
                 Assert.Contains("<KeyConfig2", run.Read("gstopt/KeyGamePay2.opt"));
                 Assert.False(File.Exists("gstopt/KeyGamePay1.opt"));
+                // each in the file its OptConfig names, the program's options too
+                foreach (string file in new[] { "GamePad1", "GamePad2", "GstOption" })
+                {
+                    File.Copy("gstopt/KeyGamePay2.opt", "gstopt/" + file + ".opt", true);
+                }
+                pad.OptConfig = "GamePad2";
+                pad.LoadOptions();
+                var pad2 = new GamePad2();
+                pad2.OptConfig = "GamePad1";
+                pad2.LoadOptions();
+                var keys = new KeyConfig();
+                keys.OptConfig = "KeyGamePay2";
+                keys.LoadOptions();
+                new GstOptions().LoadOptions();
+                Assert.Contains("<GamePad2 ", run.Read("gstopt/GamePad1.opt"));
+                Assert.Contains("<GamePad ", run.Read("gstopt/GamePad2.opt"));
+                Assert.Contains("<GstOptions ", run.Read("gstopt/GstOption.opt"));
+                Assert.Contains("<KeyConfig ", run.Read("gstopt/KeyGamePay2.opt"));
+                Assert.False(File.Exists("gstopt/KeyGamePay1.opt"));
             }
         }
 
@@ -111,9 +135,14 @@ namespace GSaturnTool.Tests
                 Assert.True(cd.open());
                 Assert.True(cd.closeDoor());
                 Assert.Equal(3, cd.Count);
-                Assert.Equal("04:05", cd.get_strTrackLength(2));
+                // open leaves the time format at minutes:seconds:frames, a track length at milliseconds
+                Assert.True(cd.Forward());
                 Assert.Equal(245000, cd[2]);
+                Assert.Equal("04:05", cd.get_strTrackLength(2));
                 Func<object> track = () => Run.Call(cd, "get_CurrentTrack", Run.Call(cd, "get_Position"));
+                var pastTheEnd = Task.Run(() => Run.Call(cd, "get_CurrentTrack", 200000 + 245000 + 167000 + 2000));
+                Assert.True(pastTheEnd.Wait(5000));
+                Assert.Equal(3, pastTheEnd.Result);
                 Assert.True(cd.Seek(2));
                 Thread.Sleep(20);
                 Assert.Equal(2, track());
