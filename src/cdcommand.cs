@@ -287,11 +287,12 @@ namespace GSaturnTool
 		{
 			int i;
 			int j;
+			int count = this.Count;
 			try 
 			{
 				i = 1;
 				j = this[i];
-				while (pos > j && i < this.Count) {
+				while (pos > j && i < count) {
 					i = i + 1;
 					j = j + this[i];
 				}

@@ -135,7 +135,7 @@ namespace GSaturnTool.Tests
                 Assert.True(cd.open());
                 Assert.True(cd.closeDoor());
                 Assert.Equal(3, cd.Count);
-                // open leaves the time format at minutes:seconds:frames, a track length at milliseconds
+                // open leaves the time format at minutes:seconds:frames, the track length indexer at milliseconds
                 Assert.True(cd.Forward());
                 Assert.Equal(245000, cd[2]);
                 Assert.Equal("04:05", cd.get_strTrackLength(2));
