@@ -17,9 +17,8 @@ namespace GSaturnTool
             Load += new EventHandler(Form1_Load);
             Resize += new EventHandler(Form1_resize);
             Closed += new EventHandler(Form1_Closed);
-            m_aBuffer = new byte[4194305];
+            m_aBuffer = new byte[BLOCK_SIZE + 1];
             cd = new cdcommand();
-            staticInitFlag = new StaticLocalInitFlag();
             InitializeComponent();
             status wait;
             wait = new status();

@@ -835,11 +835,5 @@ namespace GSaturnTool
 		private string CDROMLetter;
 		private cdcommand cd;
 		private System.ComponentModel.IContainer components;
-		
-		[System.Runtime.CompilerServices.SpecialName]
-		private Microsoft.VisualBasic.CompilerServices.StaticLocalInitFlag staticInitFlag;
-
-		[System.Runtime.CompilerServices.SpecialName]
-		private int[] staticValues;
 	}
 }
