@@ -75,10 +75,9 @@ namespace GSaturnTool
             ListViewItem5 = ListView5.Items.Add("Age");
             try
             {
-                var _with11 = ListViewItem5;
                 string strage;
                 strage = System.DateTime.Now.AddYears(-1979).Year + "";
-                _with11.SubItems.Add(strage + " year old, June 28");
+                ListViewItem5.SubItems.Add(strage + " year old, June 28");
             }
             catch (System.Exception ex)
             {
@@ -175,11 +174,9 @@ namespace GSaturnTool
             areaw1.Add(divssh);
             divssh = new Divisions("[15] optinal", 15);
             areaw1.Add(divssh);
-            System.Windows.Forms.ComboBox cbo = ComboBox1;
-            cbo.DataSource = areaw1;
-            cbo.DisplayMember = "getName";
-            cbo.ValueMember = "getId";
-            cbo = null;
+            ComboBox1.DataSource = areaw1;
+            ComboBox1.DisplayMember = "getName";
+            ComboBox1.ValueMember = "getId";
             ArrayList areaw2;
             areaw2 = new ArrayList();
             areaw2.Add(new Divisions("[ 1 ] Japan", 1));
@@ -198,11 +195,9 @@ namespace GSaturnTool
             areaw2.Add(new Divisions("[11] optinal", 11));
             areaw2.Add(new Divisions("[12] optinal", 12));
             areaw2.Add(new Divisions("[15] optinal", 15));
-            System.Windows.Forms.ComboBox cbo1 = ComboBox2;
-            cbo1.DataSource = areaw2;
-            cbo1.DisplayMember = "getName";
-            cbo1.ValueMember = "getId";
-            cbo1 = null;
+            ComboBox2.DataSource = areaw2;
+            ComboBox2.DisplayMember = "getName";
+            ComboBox2.ValueMember = "getId";
             try
             {
                 string[] pad = { "Keyboard", "GamePad" };
@@ -313,25 +308,23 @@ namespace GSaturnTool
             try
             {
                 {
-                    OpenFileDialog OpenFileDialog1 = this.OpenFileDialog1;
-                    var _with3 = OpenFileDialog1;
-                    _with3.Reset();
-                    _with3.InitialDirectory = Environment.CurrentDirectory;
-                    _with3.AddExtension = true;
-                    _with3.CheckFileExists = true;
-                    _with3.CheckPathExists = true;
-                    _with3.DefaultExt = "cue";
-                    _with3.DereferenceLinks = true;
-                    _with3.Filter = "CUE SHEETS(*.cue)|*.cue";
-                    _with3.Multiselect = true;
-                    _with3.RestoreDirectory = true;
-                    _with3.ShowHelp = false;
-                    _with3.ShowReadOnly = false;
-                    _with3.Title = "Very Case Sensitive,Remember No Spacing Between Each Character";
-                    _with3.ValidateNames = true;
-                    if (_with3.ShowDialog() == DialogResult.OK)
+                    OpenFileDialog1.Reset();
+                    OpenFileDialog1.InitialDirectory = Environment.CurrentDirectory;
+                    OpenFileDialog1.AddExtension = true;
+                    OpenFileDialog1.CheckFileExists = true;
+                    OpenFileDialog1.CheckPathExists = true;
+                    OpenFileDialog1.DefaultExt = "cue";
+                    OpenFileDialog1.DereferenceLinks = true;
+                    OpenFileDialog1.Filter = "CUE SHEETS(*.cue)|*.cue";
+                    OpenFileDialog1.Multiselect = true;
+                    OpenFileDialog1.RestoreDirectory = true;
+                    OpenFileDialog1.ShowHelp = false;
+                    OpenFileDialog1.ShowReadOnly = false;
+                    OpenFileDialog1.Title = "Very Case Sensitive,Remember No Spacing Between Each Character";
+                    OpenFileDialog1.ValidateNames = true;
+                    if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        string[] _FileNames = _with3.FileNames;
+                        string[] _FileNames = OpenFileDialog1.FileNames;
                         int i;
                         for (i = 0; i < _FileNames.Length; i++)
                         {
@@ -383,7 +376,6 @@ namespace GSaturnTool
                             }
                         }
                     }
-                    OpenFileDialog1 = null;
                 }
             }
             catch (System.Exception ex)
@@ -394,9 +386,7 @@ namespace GSaturnTool
 
         private object Msg(string Text, string Cap)
         {
-            string str = Text;
-            string text = Cap;
-            MessageBox.Show(this, str, text, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+            MessageBox.Show(this, Text, Cap, MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
             return null;
         }
 
