@@ -15,28 +15,22 @@ namespace GSaturnTool
     {
         private object SaveModify(string CueFile)
         {
-            object obj4 = null;
             try
             {
-                string text2 = this.TextBox19.Text;
-                string str2 = CueFile + @" ";
-                string path = text2.Replace(str2, "");
+                string cueLog = this.TextBox19.Text.Replace(CueFile + @" ", "");
                 Stream stream = File.Create("CueLog.log");
                 TextWriterTraceListener listener = new TextWriterTraceListener(stream);
                 Trace.Listeners.Clear();
                 Trace.Listeners.Add(listener);
-                Trace.WriteLine(path);
+                Trace.WriteLine(cueLog);
                 listener.Flush();
                 listener.Close();
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 this.Msg(exception.Message, this.Text);
-                ProjectData.ClearProjectError();
             }
-            return obj4;
+            return null;
         }
 
         private object SaveCue(string Mode, string CueFile)
@@ -48,12 +42,9 @@ namespace GSaturnTool
                     File.AppendAllText("CueLog.log", CueFile + @" ");
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 this.Msg(exception.Message, this.Text);
-                ProjectData.ClearProjectError();
             }
             return null;
         }
@@ -66,9 +57,7 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
                 this.TextBox19.Text = "";
-                ProjectData.ClearProjectError();
             }
             return this.SaveModify(CueFile);
         }
@@ -91,81 +80,59 @@ namespace GSaturnTool
                 }
                 obj3 = list;
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 this.Msg(exception.Message, this.Text);
-                ProjectData.ClearProjectError();
             }
             return obj3;
         }
 
         private object ReadCue()
         {
-            object obj3 = null;
             try
             {
                 StreamReader reader = File.OpenText("CueLog.log");
                 string input = reader.ReadToEnd();
-                string str2 = null;
+                string cueLog = null;
                 try
                 {
-                    str2 = input.Replace(Environment.NewLine, "");
+                    cueLog = input.Replace(Environment.NewLine, "");
                 }
                 catch (Exception exception1)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    str2 = input;
-                    ProjectData.ClearProjectError();
+                    cueLog = input;
                 }
-                IEnumerator enumerator = null;
-                try
+                foreach (object cue in (IEnumerable)this.ToArrayText(cueLog))
                 {
-                    enumerator = ((IEnumerable)this.ToArrayText(str2)).GetEnumerator();
-                    while (enumerator.MoveNext())
+                    string cueFile = StringType.FromObject(cue);
+                    this.ListBox1.Items.Add(cueFile);
+                    FileInfo info = new FileInfo(cueFile);
+                    string binFile = cueFile.ToLower().Replace(".cue", ".bin");
+                    FileInfo info2 = new FileInfo(binFile);
+                    try
                     {
-                        string str3 = StringType.FromObject(enumerator.Current);
-                        this.ListBox1.Items.Add(str3);
-                        FileInfo info = new FileInfo(str3);
-                        string path = str3.ToLower().Replace(".cue", ".bin");
-                        FileInfo info2 = new FileInfo(path);
+                        ListViewItem item = this.ListView1.Items.Add(info.Name);
+                        item.SubItems.Add(StringType.FromDouble(Math.Round(info.Length / 1000.0, 2)) + " KB");
                         try
                         {
-                            ListViewItem item = this.ListView1.Items.Add(info.Name);
-                            item.SubItems.Add(StringType.FromDouble(Math.Round((double)(((double)info.Length) / 1000.0), 2)) + " KB");
-                            try
-                            {
-                                item.SubItems.Add(StringType.FromDouble(Math.Round((double)(((double)info2.Length) / 1000000.0), 2)) + " MB");
-                                item.SubItems.Add(str3);
-                                item.SubItems.Add(info2.FullName);
-                                item.ImageIndex = 0x17;
-                            }
-                            catch (Exception exception2)
-                            {
-                                ProjectData.SetProjectError(exception2);
-                                item.SubItems.Add("null");
-                                item.SubItems.Add("null");
-                                item.SubItems.Add("null");
-                                item.ForeColor = Color.Silver;
-                                item.ImageIndex = 12;
-                                this.Msg("Cannot Open " + info2.FullName, this.Text);
-                                ProjectData.ClearProjectError();
-                            }
-                            item = null;
+                            item.SubItems.Add(StringType.FromDouble(Math.Round(info2.Length / 1000000.0, 2)) + " MB");
+                            item.SubItems.Add(cueFile);
+                            item.SubItems.Add(info2.FullName);
+                            item.ImageIndex = 23;
                         }
-                        catch (Exception exception1)
+                        catch (Exception exception2)
                         {
-                            ProjectData.SetProjectError(exception1);
-                            ProjectData.ClearProjectError();
+                            item.SubItems.Add("null");
+                            item.SubItems.Add("null");
+                            item.SubItems.Add("null");
+                            item.ForeColor = Color.Silver;
+                            item.ImageIndex = 12;
+                            this.Msg("Cannot Open " + info2.FullName, this.Text);
                         }
+                        item = null;
                     }
-                }
-                finally
-                {
-                    if (enumerator is IDisposable)
+                    catch (Exception exception1)
                     {
-                        (enumerator as IDisposable).Dispose();
                     }
                 }
                 if (reader != null)
@@ -175,10 +142,8 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
-            return obj3;
+            return null;
         }
 
         private void Button6_Click(object sender, EventArgs e)
@@ -189,8 +154,6 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -205,21 +168,16 @@ namespace GSaturnTool
                     this.ListView1.SelectedItems[0].Remove();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
                 this.Msg(exception.Message, this.Text);
-                ProjectData.ClearProjectError();
             }
         }
 
         private void Button25_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-            bool flag2 = this.cd.open();
-            flag2 = this.cd.openDoor();
-            if (flag2 == flag)
+            this.cd.open();
+            if (this.cd.openDoor())
             {
                 this.Label91.Text = "";
                 this.ListView3.Items.Clear();
@@ -243,20 +201,16 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
             this.Label89.Text = "Loading ...";
-            bool flag = this.cd.open();
-            flag = this.cd.closeDoor();
+            this.cd.open();
+            this.cd.closeDoor();
             try
             {
                 this.Label91.Text = this.DriveNameInfo(this.CDROMLetter).Replace("_", " ");
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
             try
             {
@@ -269,9 +223,7 @@ namespace GSaturnTool
             }
             catch (Exception exception2)
             {
-                ProjectData.SetProjectError(exception2);
                 this.Label89.Text = "";
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -290,8 +242,7 @@ namespace GSaturnTool
 
         private void Button29_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.cd.Play() == flag)
+            if (this.cd.Play())
             {
                 this.Label89.Text = "Playing ...";
             }
@@ -309,25 +260,22 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
             this.ListBox2.Items.Clear();
-            int count = checked(this.cd.Count);
-            for (int i = 1; i <= count; i = checked(i + 1))
+            int count = this.cd.Count;
+            for (int i = 1; i <= count; i++)
             {
                 ListViewItem item = this.ListView3.Items.Add(Conversion.Str(i));
                 item.SubItems.Add(this.cd.get_strTrackLength(i));
-                item.ImageIndex = 0x16;
+                item.ImageIndex = 22;
                 item = null;
             }
         }
 
         private void Button28_Click(object sender, EventArgs e)
         {
-            bool flag = this.cd.open();
-            flag = this.cd.StopPlay() != 0;
-            if (flag ? true : false)
+            this.cd.open();
+            if (this.cd.StopPlay() != 0)
             {
                 this.Label89.Text = "Ready ...";
                 this.StatusBarPanel1.Text = "Loading Audio Track...";
@@ -342,8 +290,6 @@ namespace GSaturnTool
                 }
                 catch (Exception exception1)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    ProjectData.ClearProjectError();
                 }
             }
             else
@@ -355,8 +301,7 @@ namespace GSaturnTool
 
         private void Button30_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-            if (this.cd.Pause() == flag)
+            if (this.cd.Pause())
             {
                 this.Label89.Text = "Paused";
                 this.Button29.Enabled = true;
@@ -369,9 +314,7 @@ namespace GSaturnTool
 
         private void ListBox2_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            bool flag = true;
-            bool flag2 = this.cd.Seek(checked(this.ListBox2.SelectedIndex + 1));
-            if (flag2 == flag)
+            if (this.cd.Seek(this.ListBox2.SelectedIndex + 1))
             {
                 this.Label89.Text = "Playing...";
             }
@@ -396,22 +339,18 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
             return null;
         }
 
         private void ListView3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool flag = true;
             string s = "0";
             if (this.ListView3.SelectedItems.Count == 1)
             {
                 s = this.ListView3.SelectedItems[0].SubItems[0].Text;
             }
-            bool flag2 = this.cd.Seek(IntegerType.FromString(s));
-            if (flag2 == flag)
+            if (this.cd.Seek(IntegerType.FromString(s)))
             {
                 this.Label89.Text = "Playing...Track " + StringType.FromInteger(IntegerType.FromString(s));
             }
@@ -448,8 +387,6 @@ namespace GSaturnTool
             }
             catch (Exception exception1)
             {
-                ProjectData.SetProjectError(exception1);
-                ProjectData.ClearProjectError();
             }
             this.StatusBarPanel1.Text = "";
         }
@@ -481,7 +418,6 @@ namespace GSaturnTool
         private object SaveKeyboardConfig()
         {
             KeyConfig conf = new KeyConfig();
-            object obj4 = null;
             conf.bStart = this.TextBox3.Text;
             conf.bUp = this.TextBox4.Text;
             conf.bDown = this.TextBox5.Text;
@@ -510,13 +446,12 @@ namespace GSaturnTool
             conf.lD = this.Label83.Text;
             conf.SaveOptions();
             conf = null;
-            return obj4;
+            return null;
         }
 
         private object SaveKeyboardConfig2()
         {
             KeyConfig2 conf = new KeyConfig2();
-            object obj4 = null;
             conf.bStart = this.TextBox3.Text;
             conf.bUp = this.TextBox4.Text;
             conf.bDown = this.TextBox5.Text;
@@ -545,7 +480,7 @@ namespace GSaturnTool
             conf.lD = this.Label83.Text;
             conf.SaveOptions();
             conf = null;
-            return obj4;
+            return null;
         }
 
         private void LoadKeyboardConfig()
@@ -698,7 +633,7 @@ namespace GSaturnTool
         {
             this.StatusBarPanel1.Text = "Loading Player 1 Game Pad Setting";
             this.LoadGamePadConfig();
-            this.Button39.ImageIndex = 0x18;
+            this.Button39.ImageIndex = 24;
             this.Button38.ImageIndex = 7;
             this.StatusBarPanel1.Text = "";
         }
@@ -708,7 +643,7 @@ namespace GSaturnTool
             this.StatusBarPanel1.Text = "Loading Player 2 Game Pad Setting";
             this.LoadGamePadConfig2();
             this.Button39.ImageIndex = 7;
-            this.Button38.ImageIndex = 0x18;
+            this.Button38.ImageIndex = 24;
             this.StatusBarPanel1.Text = "";
         }
 
@@ -716,7 +651,7 @@ namespace GSaturnTool
         {
             this.StatusBarPanel1.Text = "Loading Player 1 Keyboard Setting";
             this.LoadKeyboardConfig();
-            this.Button36.ImageIndex = 0x18;
+            this.Button36.ImageIndex = 24;
             this.Button37.ImageIndex = 7;
             this.StatusBarPanel1.Text = "";
         }
@@ -726,7 +661,7 @@ namespace GSaturnTool
             this.StatusBarPanel1.Text = "Loading Player 2 Keyboard Setting";
             this.LoadKeyboardConfig2();
             this.Button36.ImageIndex = 7;
-            this.Button37.ImageIndex = 0x18;
+            this.Button37.ImageIndex = 24;
             this.StatusBarPanel1.Text = "";
         }
 
