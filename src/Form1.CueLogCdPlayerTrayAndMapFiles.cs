@@ -266,7 +266,7 @@ namespace GSaturnTool
             for (int i = 1; i <= count; i++)
             {
                 ListViewItem item = this.ListView3.Items.Add(Conversion.Str(i));
-                item.SubItems.Add(this.cd.get_strTrackLength(i));
+                item.SubItems.Add(this.cd.strTrackLength(i));
                 item.ImageIndex = 22;
                 item = null;
             }

@@ -73,10 +73,9 @@ namespace GSaturnTool
 		{
 			set
 			{
-				bool m = true;
 				string lpstrCommand;
 				string lpstrReturnString;
-				if (value == m) {
+				if (value) {
 					lpstrCommand = "set mycd time format milliseconds";
 					lpstrReturnString = "";
 				    mciSendString(ref lpstrCommand, ref lpstrReturnString, 0, 0);
@@ -146,12 +145,12 @@ namespace GSaturnTool
 			get
 			{
 				int RV;
-				string lpstrCommand = new string(' ', 255);
-				string lpstrReturnString = "status mycd number of tracks wait";
-				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 255, 0);
+				string lpstrReturnString = new string(' ', 255);
+				string lpstrCommand = "status mycd number of tracks wait";
+				RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 255, 0);
 				if (RV == 0) {
-					lpstrCommand = FixString(lpstrCommand);
-					return Conversions.ToInteger(lpstrCommand.ToString());
+					lpstrReturnString = FixString(lpstrReturnString);
+					return Conversions.ToInteger(lpstrReturnString);
 				} else {
 					return -1;
 				}
@@ -182,20 +181,20 @@ namespace GSaturnTool
 			int RV = 0;
 			int start = 0;
 			int finish = 0;
-			string lpstrCommand;
 			string lpstrReturnString;
+			string lpstrCommand;
 			int i;
 			int j;
             int k;
 			if (Value == 1) {
-				lpstrCommand = new string(' ', 255);
-				lpstrReturnString = "status mycd  start position";
-				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, lpstrCommand.Length, 0);
+				lpstrReturnString = new string(' ', 255);
+				lpstrCommand = "status mycd  start position";
+				RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, lpstrReturnString.Length, 0);
 				if (RV == 0) {
-					lpstrCommand = FixString(lpstrCommand);
-					lpstrReturnString = ("play mycd from " + lpstrCommand);
-					lpstrCommand = "";
-					RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 0, 0);
+					lpstrReturnString = FixString(lpstrReturnString);
+					lpstrCommand = ("play mycd from " + lpstrReturnString);
+					lpstrReturnString = "";
+					RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 0, 0);
 					functionReturnValue = (RV == 0);
 				} else {
 					functionReturnValue = false;
@@ -216,9 +215,9 @@ namespace GSaturnTool
     				{
     					finish = (finish + this[i]);
     				}
-    				lpstrReturnString = ("play mycd from " + Conversion.Str(start) + " to " + Conversion.Str(finish));
-    				lpstrCommand = "";
-    				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 0, 0);
+    				lpstrCommand = ("play mycd from " + Conversion.Str(start) + " to " + Conversion.Str(finish));
+    				lpstrReturnString = "";
+    				RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 0, 0);
 			    }
 			    catch(Exception ex)
 			    {
@@ -231,9 +230,9 @@ namespace GSaturnTool
     					start = (start + this[i]);
     				}
 
-                    lpstrReturnString = ("play mycd from " + Conversion.Str(start));
-                    lpstrCommand = "";
-                    RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 0, 0);
+                    lpstrCommand = ("play mycd from " + Conversion.Str(start));
+                    lpstrReturnString = "";
+                    RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 0, 0);
 			    }
 				if (RV == 0) {
 					functionReturnValue = true;
@@ -251,14 +250,14 @@ namespace GSaturnTool
 			get
 			{
 				int functionReturnValue;
-				string lpstrCommand = new string(' ', 255);
-				string lpstrReturnString = "status mycd position";
+				string lpstrReturnString = new string(' ', 255);
+				string lpstrCommand = "status mycd position";
 				int RV;
 				this.Miliseconds = true;
-				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 255, 0);
+				RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 255, 0);
 				if (RV == 0) {
-					lpstrCommand = this.FixString(lpstrCommand);
-					functionReturnValue = Conversions.ToInteger(lpstrCommand);
+					lpstrReturnString = this.FixString(lpstrReturnString);
+					functionReturnValue = Conversions.ToInteger(lpstrReturnString);
 				} else {
 					functionReturnValue = -1;
 				}
@@ -283,7 +282,7 @@ namespace GSaturnTool
 		}
 		
 		//Esta funcion convierte un valor de milisegundos a track
-		private int get_CurrentTrack(int pos) 
+		private int CurrentTrack(int pos) 
 		{
 			int i;
 			int j;
@@ -309,7 +308,7 @@ namespace GSaturnTool
 
 		public bool Forward() {
 			bool functionReturnValue = false;
-			int Current = get_CurrentTrack(this.Position);
+			int Current = CurrentTrack(this.Position);
 			if (Current == -1) {
 				functionReturnValue = false;
 			} else if (Current + 1 <= this.Count) {
@@ -322,7 +321,7 @@ namespace GSaturnTool
 
 		public bool Previous() {
 			bool functionReturnValue;
-			int Current = get_CurrentTrack(this.Position);
+			int Current = CurrentTrack(this.Position);
 			if (Current == -1) {
 				functionReturnValue = false;
 			} else if (Current == 1) {
@@ -340,16 +339,16 @@ namespace GSaturnTool
 			get
 			{
 				int functionReturnValue;
-				string lpstrCommand = new string(' ', 255);
+				string lpstrReturnString = new string(' ', 255);
 				int RV;
-				string lpstrReturnString = "set mycd time format milliseconds";
-				mciSendString(ref lpstrReturnString, ref lpstrCommand, 0, 0);
+				string lpstrCommand = "set mycd time format milliseconds";
+				mciSendString(ref lpstrCommand, ref lpstrReturnString, 0, 0);
 
-				lpstrReturnString = "status mycd length track " + Conversions.ToString(track);
-				RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, 255, 0);
+				lpstrCommand = "status mycd length track " + Conversions.ToString(track);
+				RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, 255, 0);
 				if (RV == 0) {
-					lpstrCommand = this.FixString(lpstrCommand);
-					functionReturnValue = Conversions.ToInteger(lpstrCommand);
+					lpstrReturnString = this.FixString(lpstrReturnString);
+					functionReturnValue = Conversions.ToInteger(lpstrReturnString);
 				} else {
 					functionReturnValue = -1;
 				}
@@ -358,27 +357,27 @@ namespace GSaturnTool
 		}
 		
 		//Esta propiedad devuelve el tamaño en minutos de un track
-		public string get_strTrackLength(int track)  
+		public string strTrackLength(int track)  
 		{
 			int RV;
-			string lpstrCommand = new string(' ', 255);
+			string lpstrReturnString = new string(' ', 255);
 			string functionReturnValue;
-			string lpstrReturnString;
+			string lpstrCommand;
 
 			this.Miliseconds = false;
-			lpstrReturnString = "status mycd length track " + Conversions.ToString(track);
-			RV = mciSendString(ref lpstrReturnString, ref lpstrCommand, lpstrCommand.Length, 0);
+			lpstrCommand = "status mycd length track " + Conversions.ToString(track);
+			RV = mciSendString(ref lpstrCommand, ref lpstrReturnString, lpstrReturnString.Length, 0);
 			if (RV == 0) {
-				lpstrCommand = this.FixString(lpstrCommand);
+				lpstrReturnString = this.FixString(lpstrReturnString);
 				int point;
 				int start = 0;
 				string str1;
 				string str2;
-				point = lpstrCommand.IndexOf(":", start);
-				str1 = lpstrCommand.Substring(start, point);
+				point = lpstrReturnString.IndexOf(":", start);
+				str1 = lpstrReturnString.Substring(start, point);
 				start = point + 1;
-				point = lpstrCommand.IndexOf(":", start);
-				str2 = lpstrCommand.Substring(start, point - start);
+				point = lpstrReturnString.IndexOf(":", start);
+				str2 = lpstrReturnString.Substring(start, point - start);
 				functionReturnValue = str1 + ":" + str2;
 			} else {
 				functionReturnValue = "";

@@ -138,9 +138,9 @@ namespace GSaturnTool.Tests
                 // open leaves the time format at minutes:seconds:frames, the track length indexer at milliseconds
                 Assert.True(cd.Forward());
                 Assert.Equal(245000, cd[2]);
-                Assert.Equal("04:05", cd.get_strTrackLength(2));
-                Func<object> track = () => Run.Call(cd, "get_CurrentTrack", Run.Call(cd, "get_Position"));
-                var pastTheEnd = Task.Run(() => Run.Call(cd, "get_CurrentTrack", 200000 + 245000 + 167000 + 2000));
+                Assert.Equal("04:05", cd.strTrackLength(2));
+                Func<object> track = () => Run.Call(cd, "CurrentTrack", Run.Call(cd, "get_Position"));
+                var pastTheEnd = Task.Run(() => Run.Call(cd, "CurrentTrack", 200000 + 245000 + 167000 + 2000));
                 Assert.True(pastTheEnd.Wait(5000));
                 Assert.Equal(3, pastTheEnd.Result);
                 Assert.True(cd.Seek(2));
@@ -171,7 +171,7 @@ namespace GSaturnTool.Tests
                 var cd = new cdcommand();
                 Assert.True(cd.open());
                 Assert.Equal(-1, cd.Count);
-                Assert.Equal("", cd.get_strTrackLength(1));
+                Assert.Equal("", cd.strTrackLength(1));
                 Assert.False(cd.Play());
                 Assert.False(cd.Seek(1));
                 Assert.Equal(0, cd.StopPlay());
