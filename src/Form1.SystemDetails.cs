@@ -16,8 +16,6 @@ namespace GSaturnTool
 
         private object MonitorDetail()
         {
-            var returnValue = default(object);
-
             var MonitorProp = default(string);
             var arrMonitorProps = new string[] { "Caption", "Bandwidth" };
             string ConfigManagerErrorCode = "0";
@@ -30,21 +28,18 @@ namespace GSaturnTool
             foreach (object objItem_loopVariable in (IEnumerable)colItems)
             {
                 objItem = objItem_loopVariable;
-                string[] temp_Array;
-                temp_Array = arrMonitorProps;
-                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                for (int i = 0, loopTo = Information.UBound(arrMonitorProps); i <= loopTo; i++)
                 {
-                    MonitorProp = temp_Array[i];
+                    MonitorProp = arrMonitorProps[i];
                     switch (MonitorProp ?? "")
                     {
                         case "Caption":
                             {
                                 try
                                 {
-                                    var TTT3 = ListView4.Items.Add("Monitor");
-                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Caption", new object[] { }, null, null, null));
-                                    TTT3.SubItems.Add(U1);
-                                    TTT3 = null;
+                                    var item = ListView4.Items.Add("Monitor");
+                                    string text = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Caption", new object[] { }, null, null, null));
+                                    item.SubItems.Add(text);
                                 }
                                 catch (Exception ex2)
                                 {
@@ -56,10 +51,9 @@ namespace GSaturnTool
                 }
             }
             // add empty row
-            var TTT = ListView4.Items.Add("");
-            TTT.SubItems.Add("");
-            TTT = null;
-            return returnValue;
+            var emptyRow = ListView4.Items.Add("");
+            emptyRow.SubItems.Add("");
+            return null;
         }
 
 
@@ -67,15 +61,11 @@ namespace GSaturnTool
 
         private object sound()
         {
-            var returnValue = default(object);
-
             var SoundProp = default(string);
             // only show working device
             string arrSoundprops = "3";
             var arrSoundProp = new string[] { "Manufacturer ", "ProductName " };
             var sFilter = new string[] { "select  ProductName , Manufacturer  from Win32_SoundDevice where StatusInfo =" + Convert.ToInt32(arrSoundprops) };
-            string[] temp_Array;
-            temp_Array = arrSoundProp;
             object colItems;
             object objItem;
             object objWMIService;
@@ -85,19 +75,18 @@ namespace GSaturnTool
             {
                 objItem = objItem_loopVariable;
 
-                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                for (int i = 0, loopTo = Information.UBound(arrSoundProp); i <= loopTo; i++)
                 {
-                    SoundProp = temp_Array[i];
+                    SoundProp = arrSoundProp[i];
                     switch (SoundProp ?? "")
                     {
                         case "ProductName ":
                             {
                                 try
                                 {
-                                    var TTT2 = ListView4.Items.Add("Sound Device " + "ProductName ");
-                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "ProductName", new object[] { }, null, null, null));
-                                    TTT2.SubItems.Add(U1);
-                                    TTT2 = null;
+                                    var item = ListView4.Items.Add("Sound Device " + "ProductName ");
+                                    string text = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "ProductName", new object[] { }, null, null, null));
+                                    item.SubItems.Add(text);
                                 }
                                 catch (Exception ex2)
                                 {
@@ -110,10 +99,9 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT0 = ListView4.Items.Add("Sound Device " + "Manufacturer");
-                                    string U4 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
-                                    TTT0.SubItems.Add(U4);
-                                    TTT0 = null;
+                                    var item = ListView4.Items.Add("Sound Device " + "Manufacturer");
+                                    string text = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
+                                    item.SubItems.Add(text);
                                 }
                                 catch (Exception ex3)
                                 {
@@ -125,41 +113,35 @@ namespace GSaturnTool
                 }
             }
             // add empty row
-            var TTT = ListView4.Items.Add("");
-            TTT.SubItems.Add("");
-            TTT = null;
-            return returnValue;
+            var emptyRow = ListView4.Items.Add("");
+            emptyRow.SubItems.Add("");
+            return null;
         }
         private object CPU()
         {
-            var returnValue = default(object);
-
             var cpuInfo = CPUARCHITECTURE(Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE"));
             var CPUProp = default(string);
             var arrCPUProps = new string[] { "CurrentClockSpeed", "Manufacturer ", "L2CacheSpeed", "L2CacheSize", "ExtClock", "DataWidth" };
             var sFilter = new string[] { "select Manufacturer , L2CacheSpeed, L2CacheSize,CurrentClockSpeed,DataWidth,ExtClock  from Win32_Processor where ARCHITECTURE=" + Convert.ToInt32(cpuInfo) };
-            string[] temp_Array;
-            temp_Array = arrCPUProps;
             object colItems;
             object objItem;
-            var tempVar = Interaction.GetObject(@"winmgmts:{impersonationLevel=impersonate}", null);
-            colItems = NewLateBinding.LateGet(tempVar, null, "ExecQuery", sFilter, null, null, null);
+            object objWMIService = Interaction.GetObject(@"winmgmts:{impersonationLevel=impersonate}", null);
+            colItems = NewLateBinding.LateGet(objWMIService, null, "ExecQuery", sFilter, null, null, null);
             foreach (object objItem_loopVariable in (IEnumerable)colItems)
             {
                 objItem = objItem_loopVariable;
-                for (int i = 0, loopTo = Information.UBound(temp_Array); i <= loopTo; i++)
+                for (int i = 0, loopTo = Information.UBound(arrCPUProps); i <= loopTo; i++)
                 {
-                    CPUProp = temp_Array[i];
+                    CPUProp = arrCPUProps[i];
                     switch (CPUProp ?? "")
                     {
                         case "Manufacturer ":
                             {
                                 try
                                 {
-                                    var TTT2 = ListView4.Items.Add("CPU Manufacturer");
-                                    string U1 = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
-                                    TTT2.SubItems.Add(U1);
-                                    TTT2 = null;
+                                    var item = ListView4.Items.Add("CPU Manufacturer");
+                                    string text = Conversions.ToString(NewLateBinding.LateGet(objItem, null, "Manufacturer", new object[] { }, null, null, null));
+                                    item.SubItems.Add(text);
                                 }
                                 catch (Exception ex2)
                                 {
@@ -172,11 +154,10 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT0 = ListView4.Items.Add("L2 Cache Speed");
-                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSpeed", new object[] { }, null, null, null));
-                                    string U4 = Conversions.ToString(Uout);
-                                    TTT0.SubItems.Add(U4 + " Mhz");
-                                    TTT0 = null;
+                                    var item = ListView4.Items.Add("L2 Cache Speed");
+                                    int number = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSpeed", new object[] { }, null, null, null));
+                                    string text = Conversions.ToString(number);
+                                    item.SubItems.Add(text + " Mhz");
                                 }
                                 catch (Exception ex3)
                                 {
@@ -189,11 +170,10 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT5 = ListView4.Items.Add("L2 Cache Size");
-                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSize", new object[] { }, null, null, null));
-                                    string U4 = Conversions.ToString(Uout);
-                                    TTT5.SubItems.Add(U4 + " Kb");
-                                    TTT5 = null;
+                                    var item = ListView4.Items.Add("L2 Cache Size");
+                                    int number = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "L2CacheSize", new object[] { }, null, null, null));
+                                    string text = Conversions.ToString(number);
+                                    item.SubItems.Add(text + " Kb");
                                 }
                                 catch (Exception ex3)
                                 {
@@ -206,11 +186,10 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT3 = ListView4.Items.Add("Processor");
-                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "CurrentClockSpeed", new object[] { }, null, null, null));
-                                    string U2 = Conversions.ToString(Uout);
-                                    TTT3.SubItems.Add(U2 + " Mhz");
-                                    TTT3 = null;
+                                    var item = ListView4.Items.Add("Processor");
+                                    int number = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "CurrentClockSpeed", new object[] { }, null, null, null));
+                                    string text = Conversions.ToString(number);
+                                    item.SubItems.Add(text + " Mhz");
                                 }
                                 catch (Exception ex4)
                                 {
@@ -223,11 +202,10 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT4 = ListView4.Items.Add("Data Width");
-                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "DataWidth", new object[] { }, null, null, null));
-                                    string U3 = Conversions.ToString(Uout);
-                                    TTT4.SubItems.Add(U3 + " bits");
-                                    TTT4 = null;
+                                    var item = ListView4.Items.Add("Data Width");
+                                    int number = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "DataWidth", new object[] { }, null, null, null));
+                                    string text = Conversions.ToString(number);
+                                    item.SubItems.Add(text + " bits");
                                 }
                                 catch (Exception ex5)
                                 {
@@ -240,11 +218,10 @@ namespace GSaturnTool
                             {
                                 try
                                 {
-                                    var TTT1 = ListView4.Items.Add("ExtClock");
-                                    int Uout = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "ExtClock", new object[] { }, null, null, null));
-                                    string U5 = Conversions.ToString(Uout);
-                                    TTT1.SubItems.Add(U5 + " Mhz");
-                                    TTT1 = null;
+                                    var item = ListView4.Items.Add("ExtClock");
+                                    int number = Conversions.ToInteger(NewLateBinding.LateGet(objItem, null, "ExtClock", new object[] { }, null, null, null));
+                                    string text = Conversions.ToString(number);
+                                    item.SubItems.Add(text + " Mhz");
                                 }
                                 catch (Exception ex6)
                                 {
@@ -256,10 +233,9 @@ namespace GSaturnTool
                 }
             }
             // add empty row
-            var TTT = ListView4.Items.Add("");
-            TTT.SubItems.Add("");
-            TTT = null;
-            return returnValue;
+            var emptyRow = ListView4.Items.Add("");
+            emptyRow.SubItems.Add("");
+            return null;
         }
 
 
@@ -308,9 +284,6 @@ namespace GSaturnTool
 
             var disk = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
             disk.Get();
-
-            var disk2 = new ManagementObject(@"win32_logicaldisk.deviceid=""" + driveName + @"""");
-            disk2.Get();
 
             int DriveIndex = Conversions.ToInteger(disk["drivetype"].ToString());
 
