@@ -257,7 +257,7 @@ namespace GSaturnTool
 			else if (caseStmtSwitchVar == ("52")) {
 				KeyOut = Convert.ToString(5);
 			}
-			else if (caseStmtSwitchVar == (Convert.ToString(53))) {
+			else if (caseStmtSwitchVar == ("53")) {
 				KeyOut = Convert.ToString(6);
 			}
 			else if (caseStmtSwitchVar == ("54")) {

@@ -112,7 +112,7 @@ namespace GSaturnTool
 					
 					listItem2.SubItems.Add("Null");
 					
-					listItem2.ImageIndex = 13;;
+					listItem2.ImageIndex = 13;
 					
 				}
 				
@@ -168,7 +168,7 @@ namespace GSaturnTool
 					
 					listItem3.SubItems.Add("Null");
 					
-					listItem3.ImageIndex = 13;;
+					listItem3.ImageIndex = 13;
 					
 				}
 				
@@ -226,7 +226,7 @@ namespace GSaturnTool
 					
 					listItem4.SubItems.Add("Null");
 					
-					listItem4.ImageIndex = 13;;
+					listItem4.ImageIndex = 13;
 					
 				}
 				
@@ -284,7 +284,7 @@ namespace GSaturnTool
 					
 					listItem5.SubItems.Add("Null");
 					
-					listItem5.ImageIndex = 13;;
+					listItem5.ImageIndex = 13;
 					
 				}
 				
@@ -342,7 +342,7 @@ namespace GSaturnTool
 					
 					listItem6.SubItems.Add("Null");
 					
-					listItem6.ImageIndex = 13;;
+					listItem6.ImageIndex = 13;
 					
 				}
 				
@@ -400,7 +400,7 @@ namespace GSaturnTool
 					
 					listItem7.SubItems.Add("Null");
 					
-					listItem7.ImageIndex = 13;;
+					listItem7.ImageIndex = 13;
 					
 				}
 				
@@ -458,7 +458,7 @@ namespace GSaturnTool
 					
 					listItem8.SubItems.Add("Null");
 					
-					listItem8.ImageIndex = 13;;
+					listItem8.ImageIndex = 13;
 					
 				}
 				
@@ -516,7 +516,7 @@ namespace GSaturnTool
 					
 					listItem9.SubItems.Add("Null");
 					
-					listItem9.ImageIndex = 13;;
+					listItem9.ImageIndex = 13;
 					
 				}
 				
@@ -574,7 +574,7 @@ namespace GSaturnTool
 					
 					listItem10.SubItems.Add("Null");
 					
-					listItem10.ImageIndex = 13;;
+					listItem10.ImageIndex = 13;
 					
 				}
 				
@@ -630,7 +630,7 @@ namespace GSaturnTool
 					
 					listItem11.SubItems.Add("Null");
 					
-					listItem11.ImageIndex = 13;;
+					listItem11.ImageIndex = 13;
 					
 				}
 				
@@ -686,7 +686,7 @@ namespace GSaturnTool
 					
 					listItem12.SubItems.Add("Null");
 					
-					listItem12.ImageIndex = 13;;
+					listItem12.ImageIndex = 13;
 					
 				}
 				
@@ -742,7 +742,7 @@ namespace GSaturnTool
 					
 					listItem13.SubItems.Add("Null");
 					
-					listItem13.ImageIndex = 13;;
+					listItem13.ImageIndex = 13;
 					
 				}
 				

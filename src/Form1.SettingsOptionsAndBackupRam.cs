@@ -139,22 +139,22 @@ namespace GSaturnTool
         {
             TextBox16.Text = "800";
             TextBox17.Text = "600";
-            ComboBox18.SelectedIndex = Convert.ToInt32("1");
-            ComboBox19.SelectedIndex = Convert.ToInt32("0");
-            ComboBox20.SelectedIndex = Convert.ToInt32("0");
-            ComboBox21.SelectedIndex = Convert.ToInt32("1");
-            ComboBox35.SelectedIndex = Convert.ToInt32("0");
-            ComboBox16.SelectedIndex = Convert.ToInt32("0");
+            ComboBox18.SelectedIndex = 1;
+            ComboBox19.SelectedIndex = 0;
+            ComboBox20.SelectedIndex = 0;
+            ComboBox21.SelectedIndex = 1;
+            ComboBox35.SelectedIndex = 0;
+            ComboBox16.SelectedIndex = 0;
             TextBox21.Text = "133";
-            ComboBox22.SelectedIndex = Convert.ToInt32("1");
+            ComboBox22.SelectedIndex = 1;
             TextBox23.Text = "1";
             TextBox24.Text = "1";
-            ComboBox23.SelectedIndex = Convert.ToInt32("1");
-            ComboBox36.SelectedIndex = Convert.ToInt32("1");
-            ComboBox17.SelectedIndex = Convert.ToInt32("1");
+            ComboBox23.SelectedIndex = 1;
+            ComboBox36.SelectedIndex = 1;
+            ComboBox17.SelectedIndex = 1;
             try
             {
-                ComboBox38.SelectedIndex = Convert.ToInt32("0");
+                ComboBox38.SelectedIndex = 0;
             }
             catch (Exception ex)
             {
