@@ -1,5 +1,3 @@
-#pragma warning disable CS1591
-
 namespace GSaturnTool
 {
 	using System;
@@ -859,22 +857,18 @@ namespace GSaturnTool
 
 		private object PlayerController(string Player, string PNo)
 		{
-			string DeviceNM = Player;
-			string PlayerNo = PNo;
 			string FunctionGetDevice = default;
 
-			string PlayerNoB = PlayerNo;
-			if (PlayerNoB == "1")
+			if (PNo == "1")
 			{
 
 
-				string list1 = DeviceNM;
-				if (list1 == "Keyboard")
+				if (Player == "Keyboard")
 				{
 					FunctionGetDevice = "6F1D2B61-D5A0-11CF-BFC7444553540000";
 
 				}
-				else if (list1 == "GamePad")
+				else if (Player == "GamePad")
 				{
 					FunctionGetDevice = "3BA51EF0-C076-11D7-8001444553540000";
 				}
@@ -883,18 +877,17 @@ namespace GSaturnTool
 
 			}
 
-			else if (PlayerNoB == "2")
+			else if (PNo == "2")
 			{
 
 
-				string list1 = DeviceNM;
 
-				if (list1 == "Keyboard")
+				if (Player == "Keyboard")
 				{
 					FunctionGetDevice = "6F1D2B61-D5A0-11CF-BFC7444553540000";
 
 				}
-				else if (list1 == "GamePad")
+				else if (Player == "GamePad")
 				{
 					FunctionGetDevice = "3BA51EF0-C076-11D7-8001444553540000";
 				}
@@ -913,15 +906,13 @@ namespace GSaturnTool
 
 		private object MasterDevice(string DeviceID)
 		{
-			string DeviceID2 = DeviceID;
 			string FunctionGetDevice2 = default;
-			string list1 = DeviceID2;
-			if (list1 == "Keyboard")
+			if (DeviceID == "Keyboard")
 			{
 				FunctionGetDevice2 = "0";
 
 			}
-			else if (list1 == "GamePad")
+			else if (DeviceID == "GamePad")
 			{
 				FunctionGetDevice2 = "1";
 			}
@@ -932,4 +923,3 @@ namespace GSaturnTool
 
 	}
 }
-#pragma warning restore CS1591
