@@ -53,12 +53,11 @@ namespace GSaturnTool
         {
             set
             {
-                string OptPath = value;
-                if (OptPath == "GamePad1")
+                if (value == "GamePad1")
                 {
                     InfFile = "GamePad1.opt";
                 }
-                else if (OptPath == "GamePad2")
+                else if (value == "GamePad2")
                 {
                     InfFile = "GamePad2.opt";
                 }

@@ -79,12 +79,11 @@ namespace GSaturnTool
         {
             set
             {
-                string OptPath = value;
-                if (OptPath == "KeyGamePay1")
+                if (value == "KeyGamePay1")
                 {
                     InfFile = "KeyGamePay1.opt";
                 }
-                else if (OptPath == "KeyGamePay2")
+                else if (value == "KeyGamePay2")
                 {
                     InfFile = "KeyGamePay2.opt";
                 }
